@@ -1,0 +1,238 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+
+namespace DR5000
+{
+	public partial class Control_Props : PropertyForm
+	{
+        public static List<Drive_Props> drivers = new List<Drive_Props>();
+        public static List<Switchboard_Props> switchboards = new List<Switchboard_Props>();
+        public  Logging_Props log;
+        Network_Props.HLK_Discoverer discoverer;
+        public Control_Props()
+		{
+			InitializeComponent();
+            log = new Logging_Props();
+            // Log_VisibleChanged stores bool.ToString(), so the value round-trips through
+            // Boolean.Parse. Any other stored text throws.
+            logWindow.Checked = Boolean.Parse(Program.DR5000Key.GetValue("LoggingVisible", "True") as string);
+            log.VisibleChanged += Log_VisibleChanged;
+
+            CMDBindingSource.Add(CommandStation.Instance.cmd);
+            CommandStation.Instance.AddressStepRead += Instance_AddressStepRead;
+
+            // The timer is enabled with a 1000 ms interval, and its first tick ends discovery.
+            // That gives each search about one second.
+            discoverer = new Network_Props.HLK_Discoverer(5002, discoverTimer);
+
+		}
+
+        public override void SaveToDR5000()
+        {
+            // The delay is sent divided by 100. The StartupDelay box allows 100 to 25000 in steps
+            // of 100, so SD runs from 1 to 250; for example, 2500 is sent as "SD 25".
+            CommandStation.Instance.WriteCOMPort($"DR.C:CMD SR {(CommandStation.Instance.cmd.SaveRestoreSlots ? '1' : '0')} PO {(CommandStation.Instance.cmd.PowerOnAtStartup?'1':'0')} SD {(CommandStation.Instance.cmd.StartupDelay/100)}", "[DEM]");
+            foreach (var AS in CommandStation.Instance.cmd.AddressSteps)
+                CommandStation.Instance.WriteCOMPort("DR.C:CMD AS "+AS.Address.ToString()+"="+(AS.Steps == "Auto steps" ? 0 : AS.Steps == "14 steps" ? 1 : AS.Steps == "28 steps" ? 2 : AS.Steps == "128 steps" ? 3 : 0).ToString(), "[DEM]");
+        }
+
+        public override void LoadFromDR5000()
+        {
+            // The lists and the grid are emptied before the query is sent. Rows come back later
+            // through AddressStepRead, which rebinds the grid.
+            CommandStation.Instance.cmd.AddressSteps.Clear();
+            CommandStation.Instance.cmd.SavedSlots.Clear();
+            AddressStepGrid.Rows.Clear();
+            CommandStation.Instance.WriteCOMPort("DR.Q:C:CMD", "[DEM]");
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            var cultures = System.Globalization.CultureInfo.GetCultures(System.Globalization.CultureTypes.NeutralCultures);
+            foreach (var culture in cultures)
+            {
+                if (Program.SupportedLanguage(culture))
+                {
+                    Language.Items.Add(culture);
+                    // StartsWith lets a specific culture such as "de-DE" select its neutral "de".
+                    if (System.Globalization.CultureInfo.CurrentUICulture.Name.StartsWith(culture.Name))
+                        Language.SelectedItem = culture;
+                }
+            }
+
+            // The combo item order must match the ConnectionVia values, because the index is cast
+            // directly.
+            Connect_Combo.SelectedIndex = (int)CommandStation.Instance.ConnectVia;
+            ShowConnectVia();
+        }
+
+        protected override void ApplyForm()
+        {
+            base.ApplyForm();
+            // Restart ends the process, so the new language must be written first.
+            if (!System.Globalization.CultureInfo.CurrentUICulture.Name.StartsWith((Language.SelectedItem as System.Globalization.CultureInfo).Name))
+            {
+                Program.DR5000Key.SetValue("Language", (Language.SelectedItem as System.Globalization.CultureInfo).Name);
+                System.Windows.Forms.Application.Restart();
+            }
+        }
+
+        private void Instance_AddressStepRead()
+        {
+            AddressStepsBindingSource.ResetBindings(false);
+        }
+
+
+        private void DoDriveButton_Click(object sender, EventArgs e)
+        {
+            var D = new Drive_Props();
+            drivers.Add(D);
+            D.Show();
+        }
+
+        private void DoSwitchButton_Click(object sender, EventArgs e)
+        {
+            var S = new Switchboard_Props();
+            switchboards.Add(S);
+            S.Show();
+        }
+
+        private void logWindow_CheckedChanged(object sender, EventArgs e)
+        {
+            if (logWindow.Checked)
+            {   
+                log.Visible = true;
+            }
+            else if (log != null) log.Visible = false;
+        }
+
+        private void Log_VisibleChanged(object sender, EventArgs e)
+        {
+            Program.DR5000Key.SetValue("LoggingVisible", log.Visible.ToString());
+        }
+
+        private void Control_Props_VisibleChanged(object sender, EventArgs e)
+        {
+            if (this.Visible && log != null)
+                logWindow.Checked = log.Visible;
+            // Discovery restarts every time the form becomes visible, but not in the designer.
+            if (this.Visible && !DesignMode)
+                discoverer.StartDiscover();
+        }
+
+        private void AddressStepGrid_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
+        {
+            // Column 2 is the read-only filler. An address can only be typed while it is still 0,
+            // as on a new row, so an existing address is never renamed.
+            if (e.ColumnIndex == 2)
+                e.Cancel = true;
+            else if (e.ColumnIndex == 0 && CommandStation.Instance.cmd.AddressSteps[e.RowIndex].Address != 0)
+                e.Cancel = true;
+            else IsDirty = true;
+        }
+
+        private void AddressStepGrid_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void AddressStepGrid_UserAddedRow(object sender, DataGridViewRowEventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void AddressStepGrid_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
+        {
+            if (e.ColumnIndex == 0)
+            {
+                int address = 0;
+                int.TryParse(e.FormattedValue as string, out address);
+                // Empty text is let through so a new row can be left. Text that does not parse
+                // leaves address at 0 and is rejected, as is anything above 9999.
+                if(!String.IsNullOrEmpty(e.FormattedValue as string) && (address == 0 || address > 9999))
+                {
+                    AddressStepGrid.Rows[e.RowIndex].ErrorText = DR5000_Properties.Resources.VALID_DCC_ADDRESS;
+                    e.Cancel = true;
+                }
+                else AddressStepGrid.Rows[e.RowIndex].ErrorText = null;
+            }
+        }
+
+        /// <summary>
+        /// Having a handler here stops the grid from showing its own error dialog.
+        /// </summary>
+        private void AddressStepGrid_DataError(object sender, DataGridViewDataErrorEventArgs e)
+        {
+
+        }
+
+        private void ExportButton_Click(object sender, EventArgs e)
+        {
+            if (CommandStation.Instance.DR5000.ExportSettings(true, null))
+                System.Windows.Forms.MessageBox.Show(string.Format(DR5000_Properties.Resources.DR5000_EXPORTED, "DR5000"), "DR5000", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+        }
+
+        private void ImportButton_Click(object sender, EventArgs e)
+        {
+            if (CommandStation.Instance.DR5000.ImportSettings(true, null))
+                System.Windows.Forms.MessageBox.Show(string.Format(DR5000_Properties.Resources.DR5000_IMPORTED, "DR5000"), "DR5000", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+        }
+
+        private void Connect_Combo_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            CommandStation.Instance.ConnectVia = (CommandStation.ConnectionVia)Connect_Combo.SelectedIndex;
+            Program.DR5000Key.SetValue("Connection", CommandStation.Instance.ConnectVia.ToString());
+            Program.DR5000Key.SetValue("IPAddress", CommandStation.Instance.IPAddress);
+            ShowConnectVia();
+
+        }
+
+        private void ShowConnectVia()
+        {
+            switch(CommandStation.Instance.ConnectVia)
+            {
+                case CommandStation.ConnectionVia.USB:
+                    comPortName.Visible = true;
+                    ipAddress.Visible = false;
+                break;
+                case CommandStation.ConnectionVia.Network:
+                    comPortName.Visible = false;
+                    ipAddress.Visible = true;
+                break;
+                case CommandStation.ConnectionVia.Demo:
+                    comPortName.Visible = false;
+                    ipAddress.Visible = false;
+                break;
+
+            }
+        }
+
+        private void discoverTimer_Tick(object sender, EventArgs e)
+        {
+            // The timer acts only once: it is stopped and the discoverer is closed before results
+            // are read.
+            discoverTimer.Stop();
+            discoverTimer.Enabled = false;
+            discoverer.Close();
+
+            foreach (var address in CommandStation.Instance.IPAddresses.ToArray())
+              if (!ipAddress.Items.Contains(address))
+                    ipAddress.Items.Add(address);
+
+            // This fallback is used only when discovery found nothing and the list is empty.
+            if (ipAddress.Items.Count == 0) ipAddress.Items.Add("192.168.16.254");
+
+            // The first found station is chosen only if no address is set yet.
+            if (CommandStation.Instance.IPAddresses.Count != 0 && string.IsNullOrEmpty(CommandStation.Instance.IPAddress))
+                CommandStation.Instance.IPAddress = CommandStation.Instance.IPAddresses[0];
+        }
+
+        private void ipAddress_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            Program.DR5000Key.SetValue("IPAddress", CommandStation.Instance.IPAddress);
+        }
+    }
+}
