@@ -428,9 +428,7 @@ namespace DR5000
             // 
             // AddressStepsBindingSource
             // 
-            this.AddressStepsBindingSource.DataMember = "AddressSteps";
-            this.AddressStepsBindingSource.DataSource = this.CMDBindingSource;
-            this.AddressStepsBindingSource.Sort = "Address";
+            this.AddressStepsBindingSource.DataSource = CommandStation.Instance.cmd.AddressSteps;
             // 
             // SaveRestore
             // 

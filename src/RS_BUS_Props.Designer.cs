@@ -130,8 +130,7 @@ namespace DR5000
 			// 
 			// rBusContactsBindingSource
 			// 
-			this.rBusContactsBindingSource.DataMember = "RS_Contacts";
-			this.rBusContactsBindingSource.DataSource = this.rsbusNetBindingSource;
+			this.rBusContactsBindingSource.DataSource = CommandStation.Instance.rsbus.RS_Contacts;
 			// 
 			// moduleImages
 			// 

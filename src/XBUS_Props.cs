@@ -14,7 +14,7 @@ namespace DR5000
     /// <summary>
     /// The property dialog of the Roco interface
     /// </summary>
-    public class XBUS_Props : Components.PropertyForm
+    public class XBUS_Props : PropertyForm
     {
         private ImageList OnOffImageList;
         private BindingSource xpressNetBindingSource;
@@ -246,21 +246,21 @@ namespace DR5000
                 ContactSet module = CommandStation.Instance.xnet.R_BusContacts[cpos / 8];
 
                 if (cpos % 8 == 0)
-                    R_BusContactsGrid.Rows[cpos/8].Cells[0].Value = module.Bit0 = (state == OnOff.ON ? false:true);
+                    R_BusContactsGrid.Rows[cpos/8].Cells[0].Value = module.Bit0 = (state == OnOff.On ? false:true);
                 if (cpos % 8 == 1)
-                    R_BusContactsGrid.Rows[cpos/8].Cells[1].Value = module.Bit1 = (state == OnOff.ON ? false:true);
+                    R_BusContactsGrid.Rows[cpos/8].Cells[1].Value = module.Bit1 = (state == OnOff.On ? false:true);
                 if (cpos % 8 == 2)
-                    R_BusContactsGrid.Rows[cpos/8].Cells[2].Value = module.Bit2 = (state == OnOff.ON ? false:true);
+                    R_BusContactsGrid.Rows[cpos/8].Cells[2].Value = module.Bit2 = (state == OnOff.On ? false:true);
                 if (cpos % 8 == 3)
-                    R_BusContactsGrid.Rows[cpos/8].Cells[3].Value = module.Bit3 = (state == OnOff.ON ? false:true);
+                    R_BusContactsGrid.Rows[cpos/8].Cells[3].Value = module.Bit3 = (state == OnOff.On ? false:true);
                 if (cpos % 8 == 4)
-                    R_BusContactsGrid.Rows[cpos/8].Cells[4].Value = module.Bit4 = (state == OnOff.ON ? false:true);
+                    R_BusContactsGrid.Rows[cpos/8].Cells[4].Value = module.Bit4 = (state == OnOff.On ? false:true);
                 if (cpos % 8 == 5)
-                    R_BusContactsGrid.Rows[cpos/8].Cells[5].Value = module.Bit5 = (state == OnOff.ON ? false:true);
+                    R_BusContactsGrid.Rows[cpos/8].Cells[5].Value = module.Bit5 = (state == OnOff.On ? false:true);
                 if (cpos % 8 == 6)
-                    R_BusContactsGrid.Rows[cpos/8].Cells[6].Value = module.Bit6 = (state == OnOff.ON ? false:true);
+                    R_BusContactsGrid.Rows[cpos/8].Cells[6].Value = module.Bit6 = (state == OnOff.On ? false:true);
                 if (cpos % 8 == 7)
-                    R_BusContactsGrid.Rows[cpos/8].Cells[7].Value = module.Bit7 = (state == OnOff.ON ? false:true);
+                    R_BusContactsGrid.Rows[cpos/8].Cells[7].Value = module.Bit7 = (state == OnOff.On ? false:true);
 
                 // The off-and-on toggle forces a selection change even when this cell was already
                 // selected. MultiSelect is off, so only the most recently changed contact stays
@@ -1092,8 +1092,7 @@ namespace DR5000
             // 
             // rBusContactsBindingSource
             // 
-            this.rBusContactsBindingSource.DataMember = "R_BusContacts";
-            this.rBusContactsBindingSource.DataSource = this.xpressNetBindingSource;
+            this.rBusContactsBindingSource.DataSource = CommandStation.Instance.xnet.R_BusContacts;
             // 
             // modProgPage
             // 
