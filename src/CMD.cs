@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.ComponentModel;
 
 namespace DR5000
 {
@@ -18,9 +17,10 @@ namespace DR5000
         /// </summary>
         public int StartupDelay { get { return startupDelay; } set { Set(ref startupDelay, value); } }
         /// <summary>
-        /// The addresses with their own speed steps, in address order.
+        /// The addresses with their own speed steps, in address order. It raises no list events:
+        /// AddressStepRead tells the page to show it again.
         /// </summary>
-        public BindingList<AddressStep> AddressSteps { get; } = new BindingList<AddressStep>();
+        public List<AddressStep> AddressSteps { get; } = new List<AddressStep>();
         public List<int> SavedSlots { get; } = new List<int>();
 
         public static readonly string[] StepTexts = { "Auto steps", "14 steps", "28 steps", "128 steps" };

@@ -82,7 +82,10 @@ namespace DR5000
 
         private void Instance_AddressStepRead()
         {
-            AddressStepsBindingSource.ResetBindings(false);
+            // Under Mono a grid that was never shown adds a row of its own on a reset and fails;
+            // it shows the list when it is created.
+            if (AddressStepGrid.IsHandleCreated)
+                AddressStepsBindingSource.ResetBindings(false);
         }
 
 
