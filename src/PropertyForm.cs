@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -44,6 +45,7 @@ namespace DR5000
             Controls.Add(Button_Panel);
             Apply_Button.Click += (sender, e) => ApplyForm();
             Cancel_Button.Click += (sender, e) => CancelForm();
+            foreach (var model in Models) model.PropertyChanged += Model_PropertyChanged;
             FormBorderStyle = FormBorderStyle.FixedDialog;
             MaximizeBox = false;
             MinimizeBox = false;
@@ -111,6 +113,36 @@ namespace DR5000
             base.OnFormClosing(e);
         }
 
+        private static INotifyPropertyChanged[] Models
+        {
+            get
+            {
+                var station = CommandStation.Instance;
+                return new INotifyPropertyChanged[] { station, station.cmd, station.dcc, station.rsbus, station.ext88, station.xnet };
+            }
+        }
+
+        /// <summary>
+        /// Mono's bindings do not follow PropertyChanged, so the page's bound controls read their
+        /// values again when the settings change.
+        /// </summary>
+        private void Model_PropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            var managers = new HashSet<BindingManagerBase>();
+            CollectBindings(this, managers);
+            foreach (var manager in managers) (manager as CurrencyManager)?.Refresh();
+        }
+
+        private static void CollectBindings(Control parent, HashSet<BindingManagerBase> managers)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                foreach (Binding binding in control.DataBindings)
+                    if (binding.BindingManagerBase != null) managers.Add(binding.BindingManagerBase);
+                CollectBindings(control, managers);
+            }
+        }
+
         private void WatchInput(Control parent)
         {
             foreach (Control control in parent.Controls)
@@ -135,7 +167,11 @@ namespace DR5000
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing) baseComponents.Dispose();
+            if (disposing)
+            {
+                foreach (var model in Models) model.PropertyChanged -= Model_PropertyChanged;
+                baseComponents.Dispose();
+            }
             base.Dispose(disposing);
         }
     }

@@ -79,7 +79,7 @@ namespace DR5000.Tests
                 CommandStation.TurnoutEventHandler onTurnout = (sender, number, state, output) => turnout = $"{sender} {number} {state} {output}";
                 Instance.FeedbackChanged += onFeedback;
                 Instance.TurnoutChanged += onTurnout;
-                Station.Play("DR.F:12 1 RS 2 +");
+                Station.Play("DR.F:3000 1 lnet 376 -");
                 Station.Play("DR.T: 7 /*");
                 Station.Play("DR.S:TC 1250 TT 35.5 CT 47.25");
                 Assert.True(WaitFor(() => Instance.CPU_Temp == 47.25m));
@@ -87,7 +87,7 @@ namespace DR5000.Tests
                 Instance.FeedbackChanged -= onFeedback;
                 Instance.TurnoutChanged -= onTurnout;
 
-                Assert.Equal("Network 12 On RS 2 +", feedback);
+                Assert.Equal("Network 3000 On lnet 376 -", feedback);
                 Assert.Equal("USB 8 Closed Off", turnout);
                 Assert.Equal(1250m, Instance.Track_Current);
                 Assert.Equal(35.5m, Instance.Track_Temp);
