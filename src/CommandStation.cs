@@ -186,14 +186,19 @@ namespace DR5000
         {
             Logged?.Invoke("-> " + demoTag + " " + text);
             if (connectVia == ConnectionVia.Demo) return;
+            if (link == null)
+            {
+                Logged?.Invoke("!! " + connectVia + ": not sent, not connected");
+                return;
+            }
             try
             {
                 byte[] bytes = Encoding.ASCII.GetBytes(text + "\r\n");
                 link.Write(bytes, 0, bytes.Length);
             }
-            catch (Exception e)
+            catch (Exception e) when (e is IOException || e is ObjectDisposedException || e is InvalidOperationException)
             {
-                Logged?.Invoke("!! " + connectVia + ": not sent, " + (link == null ? "not connected" : e.Message));
+                Logged?.Invoke("!! " + connectVia + ": not sent, " + e.Message);
             }
         }
 
