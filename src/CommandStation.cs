@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Globalization;
 using System.IO;
 using System.IO.Ports;
@@ -18,7 +17,7 @@ namespace DR5000
     /// background, keeps the settings they report and raises the events the pages follow. Lines
     /// are handled on the thread that created the station, so the handlers may touch controls.
     /// </summary>
-    public class CommandStation : INotifyPropertyChanged
+    public class CommandStation : Model
     {
         public enum ConnectionVia { USB, Network, Demo }
 
@@ -38,7 +37,6 @@ namespace DR5000
         /// Every line written to or read from the station, marked with its direction and tag.
         /// </summary>
         public event Action<string> Logged;
-        public event PropertyChangedEventHandler PropertyChanged;
 
         public CMD cmd = new CMD();
         public DCC dcc = new DCC();
@@ -66,8 +64,7 @@ namespace DR5000
         private CommandStation()
         {
             // The handle ties the control to this thread, where the read lines are handled.
-            ui.CreateControl();
-            IntPtr handle = ui.Handle;
+            _ = ui.Handle;
             Enum.TryParse(Program.DR5000Key.GetValue("Connection") as string, out connectVia);
             ipAddress = Program.DR5000Key.GetValue("IPAddress") as string;
             comPortName = Program.DR5000Key.GetValue("COMPort") as string ?? SerialPort.GetPortNames().FirstOrDefault();
@@ -92,7 +89,7 @@ namespace DR5000
         public string COMPortName
         {
             get { return comPortName; }
-            set { comPortName = value; OnPropertyChanged("COMPortName"); }
+            set { Set(ref comPortName, value); }
         }
 
         public string IPAddress
@@ -101,15 +98,14 @@ namespace DR5000
             set
             {
                 if (ipAddress == value) return;
-                ipAddress = value;
-                OnPropertyChanged("IPAddress");
+                Set(ref ipAddress, value);
                 if (connectVia == ConnectionVia.Network) ConnectVia = ConnectionVia.Network;
             }
         }
 
-        public decimal Track_Current { get { return track_Current; } set { track_Current = value; OnPropertyChanged("Track_Current"); } }
-        public decimal Track_Temp { get { return track_Temp; } set { track_Temp = value; OnPropertyChanged("Track_Temp"); } }
-        public decimal CPU_Temp { get { return cpu_Temp; } set { cpu_Temp = value; OnPropertyChanged("CPU_Temp"); } }
+        public decimal Track_Current { get { return track_Current; } set { Set(ref track_Current, value); } }
+        public decimal Track_Temp { get { return track_Temp; } set { Set(ref track_Temp, value); } }
+        public decimal CPU_Temp { get { return cpu_Temp; } set { Set(ref cpu_Temp, value); } }
 
         /// <summary>
         /// Opens the link that ConnectVia names and asks for all settings. A link that cannot open
@@ -384,11 +380,6 @@ namespace DR5000
         {
             if (value != "0" && value != "1") throw new FormatException("not a flag: " + value);
             return value == "1";
-        }
-
-        private void OnPropertyChanged(string name)
-        {
-            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name));
         }
     }
 }
