@@ -112,8 +112,18 @@ namespace DR5000.Stub
                 var reader = new StreamReader(stream, Encoding.ASCII);
                 string line;
                 while ((line = reader.ReadLine()) != null)
-                    foreach (var answer in Handle(line.Trim()))
+                {
+                    IEnumerable<string> answers;
+                    // A station ignores a line it cannot read and goes on serving.
+                    try { answers = Handle(line.Trim()); }
+                    catch (Exception e)
+                    {
+                        Console.WriteLine("cannot read " + line + ": " + e.Message);
+                        continue;
+                    }
+                    foreach (var answer in answers)
                         lock (clients) writer.WriteLine(answer);
+                }
             }
             catch (IOException) { } // the program went away
             lock (clients) clients.Remove(writer);
