@@ -16,13 +16,24 @@ namespace DR5000
         [STAThread]
         static void Main()
         {
-            var language = DR5000Key.GetValue("Language") as string;
-            if (!string.IsNullOrEmpty(language))
-                Thread.CurrentThread.CurrentUICulture = new CultureInfo(language);
+            SetLanguage();
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             CommandStation.Instance.Connect();
             Application.Run(new MainForm());
+        }
+
+        /// <summary>
+        /// Runs the thread in the stored Language. With none stored, a system language that the
+        /// program does not offer gives English, the language of its neutral resources.
+        /// </summary>
+        public static void SetLanguage()
+        {
+            var language = DR5000Key.GetValue("Language") as string;
+            if (!string.IsNullOrEmpty(language))
+                Thread.CurrentThread.CurrentUICulture = new CultureInfo(language);
+            else if (!SupportedLanguage(CultureInfo.CurrentUICulture) && !SupportedLanguage(CultureInfo.CurrentUICulture.Parent))
+                Thread.CurrentThread.CurrentUICulture = new CultureInfo("en");
         }
 
         /// <summary>
