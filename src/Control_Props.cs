@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace DR5000
@@ -34,7 +35,7 @@ namespace DR5000
             // The delay is sent divided by 100. The StartupDelay box allows 100 to 25000 in steps
             // of 100, so SD runs from 1 to 250; for example, 2500 is sent as "SD 25".
             CommandStation.Instance.WriteCOMPort($"DR.C:CMD SR {(CommandStation.Instance.cmd.SaveRestoreSlots ? '1' : '0')} PO {(CommandStation.Instance.cmd.PowerOnAtStartup?'1':'0')} SD {(CommandStation.Instance.cmd.StartupDelay/100)}", "[DEM]");
-            foreach (var AS in CommandStation.Instance.cmd.AddressSteps)
+            foreach (var AS in CommandStation.Instance.cmd.AddressSteps.Where(a => a.Address != 0))
                 CommandStation.Instance.WriteCOMPort("DR.C:CMD AS "+AS.Address.ToString()+"="+(AS.Steps == "Auto steps" ? 0 : AS.Steps == "14 steps" ? 1 : AS.Steps == "28 steps" ? 2 : AS.Steps == "128 steps" ? 3 : 0).ToString(), "[DEM]");
         }
 
@@ -42,9 +43,13 @@ namespace DR5000
         {
             // The lists and the grid are emptied before the query is sent. Rows come back later
             // through AddressStepRead, which rebinds the grid.
+            HoldNewRow();
+            AddressStepGrid.CancelEdit();
+            AddressStepsBindingSource.CancelEdit();
             CommandStation.Instance.cmd.AddressSteps.Clear();
             CommandStation.Instance.cmd.SavedSlots.Clear();
             AddressStepGrid.Rows.Clear();
+            ShowNewRow();
             CommandStation.Instance.WriteCOMPort("DR.Q:C:CMD", "[DEM]");
         }
 
@@ -85,7 +90,11 @@ namespace DR5000
             // Under Mono a grid that was never shown adds a row of its own on a reset and fails;
             // it shows the list when it is created.
             if (AddressStepGrid.IsHandleCreated)
+            {
+                HoldNewRow();
                 AddressStepsBindingSource.ResetBindings(false);
+                ShowNewRow();
+            }
         }
 
 
@@ -140,6 +149,46 @@ namespace DR5000
         private void AddressStepGrid_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
             IsDirty = true;
+            // Mono's grid keeps the item it added for its new row pending; an address typed there
+            // makes it a row of the list.
+            if (monoAdding != null && e.ColumnIndex == 0 && e.RowIndex == AddressStepGrid.NewRowIndex && CommandStation.Instance.cmd.AddressSteps[e.RowIndex].Address != 0)
+            {
+                AddressStepsBindingSource.EndEdit();
+                HoldNewRow();
+                BeginInvoke((Action)ShowNewRow);
+            }
+        }
+
+        /// <summary>
+        /// Only Mono's grid has this: while it is set, the grid's last row is the item it added for
+        /// its new row.
+        /// </summary>
+        private static readonly System.Reflection.FieldInfo monoAdding = typeof(DataGridView).GetField("new_row_editing", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
+        /// <summary>
+        /// Mono's grid goes on from an edit that ends in its new row, or from a reset, to another new
+        /// row, which adds items without end. Without AllowNew it stays where it is.
+        /// </summary>
+        private void HoldNewRow()
+        {
+            if (monoAdding == null) return;
+            AddressStepsBindingSource.RaiseListChangedEvents = false;
+            AddressStepsBindingSource.AllowNew = false;
+            AddressStepsBindingSource.RaiseListChangedEvents = true;
+        }
+
+        /// <summary>
+        /// Takes Mono's grid out of adding a row and shows its new row again.
+        /// </summary>
+        private void ShowNewRow()
+        {
+            if (monoAdding == null) return;
+            monoAdding.SetValue(AddressStepGrid, false);
+            AddressStepsBindingSource.RaiseListChangedEvents = false;
+            AddressStepsBindingSource.AllowNew = true;
+            AddressStepsBindingSource.RaiseListChangedEvents = true;
+            AddressStepGrid.AllowUserToAddRows = false;
+            AddressStepGrid.AllowUserToAddRows = true;
         }
 
         private void AddressStepGrid_UserAddedRow(object sender, DataGridViewRowEventArgs e)
@@ -152,10 +201,10 @@ namespace DR5000
             if (e.ColumnIndex == 0)
             {
                 int address = 0;
-                int.TryParse(e.FormattedValue as string, out address);
+                int.TryParse(Convert.ToString(e.FormattedValue), out address);
                 // Empty text is let through so a new row can be left. Text that does not parse
                 // leaves address at 0 and is rejected, as is anything above 9999.
-                if(!String.IsNullOrEmpty(e.FormattedValue as string) && (address == 0 || address > 9999))
+                if(!String.IsNullOrEmpty(Convert.ToString(e.FormattedValue)) && (address == 0 || address > 9999))
                 {
                     AddressStepGrid.Rows[e.RowIndex].ErrorText = DR5000_Properties.Resources.VALID_DCC_ADDRESS;
                     e.Cancel = true;
@@ -165,11 +214,12 @@ namespace DR5000
         }
 
         /// <summary>
-        /// Having a handler here stops the grid from showing its own error dialog.
+        /// Having a handler here stops the grid from showing its own error dialog. Mono reads the
+        /// typed text as a number before CellValidating, so text that is no number ends here.
         /// </summary>
         private void AddressStepGrid_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
-
+            AddressStepGrid.Rows[e.RowIndex].ErrorText = DR5000_Properties.Resources.VALID_DCC_ADDRESS;
         }
 
         private void ExportButton_Click(object sender, EventArgs e)

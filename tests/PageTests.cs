@@ -86,5 +86,36 @@ namespace DR5000.Tests
                 }
             });
         }
+        [Fact]
+        public void ARowAddedToTheSpeedStepsGridReachesTheStationAndCancelShowsTheStationsRows()
+        {
+            Run(() =>
+            {
+                var page = Open<Control_Props>();
+                Field<TabControl>(page, "ControlTabs").SelectedIndex = 1;
+                var grid = Field<DataGridView>(page, "AddressStepGrid");
+                grid.CurrentCell = grid[0, grid.NewRowIndex];
+                grid.EditingControl.Text = "abc";
+                Call(grid, "ProcessDialogKey", Keys.Enter);
+                Assert.Equal("Enter an address from 1 to 9999.", grid.CurrentRow.ErrorText);
+                grid.EditingControl.Text = "77";
+                Call(grid, "ProcessDialogKey", Keys.Tab);
+                CommandStation.Delay(100);
+                Assert.Equal(1, grid.CurrentCell.ColumnIndex);
+                ((ComboBox)grid.EditingControl).SelectedIndex = 1;
+                grid.CurrentCell = grid[0, 0];
+
+                int mark = Log.Count;
+                Field<Button>(page, "Apply_Button").PerformClick();
+                var rows = grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => "DR.C:CMD AS " + r.Cells[0].Value + "=" + System.Array.IndexOf(CMD.StepTexts, r.Cells[1].Value));
+                Assert.Equal(rows, Sent(mark).Where(l => l.StartsWith("DR.C:CMD AS ")));
+                Assert.True(WaitFor(() => Ask("DR.Q:C:CMD").Contains("DR.C:CMD AS 77=1")));
+
+                Station.Handle("DR.C:CMD AS 5=3");
+                Field<Button>(page, "Cancel_Button").PerformClick();
+                var station = Ask("DR.Q:C:CMD").Split('\n').Skip(1).Select(l => l.Substring(12).Split('=')[0]);
+                Assert.True(WaitFor(() => grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[0].Value.ToString()).SequenceEqual(station)));
+            });
+        }
     }
 }
