@@ -1,5 +1,8 @@
 using System;
+using System.Globalization;
+using System.Linq;
 using System.Resources;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 using static DR5000.Tests.TestUI;
@@ -51,6 +54,60 @@ namespace DR5000.Tests
             foreach (var key in keys.Split(' '))
                 Assert.False(string.IsNullOrWhiteSpace(strings.GetString(key)), key);
             Assert.Contains("{1}", new ResourceManager("DR5000.RS_BUS_WizardPanel", typeof(PropertyForm).Assembly).GetString("MODULE_PRESENT_LDT"));
+        }
+
+        [Fact]
+        public void WithoutAnOfferedLanguageTheProgramRunsInEnglishAndTheControlPageApplies()
+        {
+            Run(() =>
+            {
+                // TestUI starts its thread from the invariant culture through Program.SetLanguage.
+                Assert.Equal("en", Thread.CurrentThread.CurrentUICulture.Name);
+                var page = Open<Control_Props>();
+                Field<CheckBox>(page, "PowerOnAtStart").Checked ^= true;
+                int mark = Log.Count;
+                Field<Button>(page, "Apply_Button").PerformClick();
+                Assert.StartsWith("DR.C:CMD SR ", Sent(mark).First());
+                Assert.False(page.IsDirty);
+                Field<Button>(page, "Cancel_Button").PerformClick();
+
+                foreach (var culture in new[] { "fr-FR", "de-DE" })
+                {
+                    Thread.CurrentThread.CurrentUICulture = new CultureInfo(culture);
+                    Program.SetLanguage();
+                    Assert.Equal(culture == "fr-FR" ? "en" : culture, Thread.CurrentThread.CurrentUICulture.Name);
+                }
+                Thread.CurrentThread.CurrentUICulture = new CultureInfo("en");
+            });
+        }
+
+        [Theory]
+        [InlineData("de", "Steuerung", "Gleis")]
+        [InlineData("nl", "Besturing", "Spoor")]
+        public void AChosenLanguageShowsItsTexts(string language, string control, string track)
+        {
+            Run(() =>
+            {
+                Program.DR5000Key.SetValue("Language", language);
+                Program.SetLanguage();
+                var main = new MainForm();
+                main.Show();
+                try
+                {
+                    Assert.Equal(control, main.Controls[0].Controls["Control_Props"].Text);
+                    var before = Application.OpenForms.OfType<DCC_Props>().ToList();
+                    ((Button)main.Controls[0].Controls["DCC_Props"]).PerformClick();
+                    CommandStation.Delay(100);
+                    using (var page = Application.OpenForms.OfType<DCC_Props>().Except(before).Single())
+                        Assert.Equal(track, Field<TabPage>(page, "trackPage").Text);
+                }
+                finally
+                {
+                    main.Dispose();
+                    Program.DR5000Key.DeleteValue("Language");
+                    Thread.CurrentThread.CurrentUICulture = new CultureInfo("en");
+                }
+            });
         }
 
         private static object[] Items(Form page, string combo)
