@@ -171,9 +171,16 @@ namespace DR5000
         /// </summary>
         private void HoldNewRow()
         {
-            if (monoAdding == null) return;
+            if (monoAdding != null) SetAllowNew(false);
+        }
+
+        /// <summary>
+        /// Sets AllowNew without the reset that would rebuild the grid's rows.
+        /// </summary>
+        private void SetAllowNew(bool allow)
+        {
             AddressStepsBindingSource.RaiseListChangedEvents = false;
-            AddressStepsBindingSource.AllowNew = false;
+            AddressStepsBindingSource.AllowNew = allow;
             AddressStepsBindingSource.RaiseListChangedEvents = true;
         }
 
@@ -184,9 +191,7 @@ namespace DR5000
         {
             if (monoAdding == null) return;
             monoAdding.SetValue(AddressStepGrid, false);
-            AddressStepsBindingSource.RaiseListChangedEvents = false;
-            AddressStepsBindingSource.AllowNew = true;
-            AddressStepsBindingSource.RaiseListChangedEvents = true;
+            SetAllowNew(true);
             AddressStepGrid.AllowUserToAddRows = false;
             AddressStepGrid.AllowUserToAddRows = true;
         }
