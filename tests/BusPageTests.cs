@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -49,20 +50,13 @@ namespace DR5000.Tests
                 Assert.True(WaitFor(() => Ask("DR.Q:C:RS").StartsWith("DR.C:RS CB 16 ") && Ask("DR.Q:C:RS").Contains(" RD 20 ")), Ask("DR.Q:C:RS"));
 
                 // The monitor shows contact 19 as module 1's fourth; a state of 0 shows checked.
-                var tabs = Field<TabControl>(page, "tabControl");
-                tabs.SelectedIndex = 1;
+                Field<TabControl>(page, "tabControl").SelectedIndex = 1;
                 Station.Play("DR.F:19 0 RS 1 +");
                 var cell = Field<DataGridView>(page, "RSBUS_ContactsGrid").Rows[0].Cells[3];
                 Assert.True(WaitFor(() => Equals(cell.Value, true)));
 
                 // The wizard programs a Lenz module at the free address 3 as turnout 2.
-                tabs.SelectedIndex = 2;
-                Field<ComboBox>(page, "moduleType").SelectedIndex = (int)CommandStation.ModType_t.LENZ;
-                Field<NumericUpDown>(page, "modAddressVal").Value = 3;
-                int mark = Log.Count;
-                for (int i = 0; i < 3; i++) Field<Button>(page, "next_Button").PerformClick();
-                Assert.Equal(new[] { "DR.T:2 |*", "DR.T:2 ||" }, Sent(mark));
-                tabs.SelectedIndex = 0;
+                Assert.Equal(new[] { "DR.T:2 |*", "DR.T:2 ||" }, RunWizard(page, (int)CommandStation.ModType_t.LENZ, 3, 3));
 
                 Station.Play("DR.C:RS CB 0 RD 10");
                 Field<Button>(page, "Cancel_Button").PerformClick();
@@ -84,19 +78,28 @@ namespace DR5000.Tests
                 Assert.True(WaitFor(() => cell.Value != null && Equals(cell.Value, CommandStation.Instance.xnet.R_BusContacts[0].Bit1)));
 
                 // The wizard gives a 10787 its address before it is connected.
-                var tabs = Field<TabControl>(page, "tabControl");
-                tabs.SelectedIndex = 2;
-                Field<ComboBox>(page, "moduleType").SelectedIndex = 1;
-                Field<NumericUpDown>(page, "modAddressVal").Value = 12;
-                int mark = Log.Count;
-                Field<Button>(page, "next_Button").PerformClick();
-                Field<Button>(page, "next_Button").PerformClick();
-                Assert.Equal(new[] { "DR.C:XN FP 12" }, Sent(mark));
-                tabs.SelectedIndex = 0;
+                Assert.Equal(new[] { "DR.C:XN FP 12" }, RunWizard(page, 1, 12, 2));
 
                 Station.Play("DR.C:XN SC 50");
                 Field<Button>(page, "Cancel_Button").PerformClick();
             });
+        }
+
+        /// <summary>
+        /// Chooses a module type and address on a page's wizard tab and clicks Next that often;
+        /// gives the lines sent meanwhile.
+        /// </summary>
+        private static List<string> RunWizard(PropertyForm page, int moduleType, int address, int nextClicks)
+        {
+            var tabs = Field<TabControl>(page, "tabControl");
+            tabs.SelectedIndex = 2;
+            Field<ComboBox>(page, "moduleType").SelectedIndex = moduleType;
+            Field<NumericUpDown>(page, "modAddressVal").Value = address;
+            int mark = Log.Count;
+            for (int i = 0; i < nextClicks; i++) Field<Button>(page, "next_Button").PerformClick();
+            var sent = Sent(mark);
+            tabs.SelectedIndex = 0;
+            return sent;
         }
 
         [Fact]
