@@ -12,21 +12,19 @@ namespace DR5000.Tests
         {
             Run(() =>
             {
+                var buttons = Main.Controls[0].Controls.Cast<Button>().ToList();
+                Assert.Equal(new[] { "Control", "DCC", "RS-bus", "XpressNet", "Power", "Track status" }, buttons.Select(b => b.Text));
+                foreach (var button in buttons)
                 {
-                    var buttons = Main.Controls[0].Controls.Cast<Button>().ToList();
-                    Assert.Equal(new[] { "Control", "DCC", "RS-bus", "XpressNet", "Power", "Track status" }, buttons.Select(b => b.Text));
-                    foreach (var button in buttons)
-                    {
-                        button.PerformClick();
-                        CommandStation.Delay(100);
-                        var page = Application.OpenForms.OfType<PropertyForm>().Last(f => f.Name == button.Name);
-                        Assert.True(page.Visible);
-                        Assert.False(page.IsDirty);
-                        page.Close();
-                        CommandStation.Delay(50);
-                        Assert.False(page.Visible);
-                        Assert.False(page.IsDisposed);
-                    }
+                    button.PerformClick();
+                    CommandStation.Delay(100);
+                    var page = Application.OpenForms.OfType<PropertyForm>().Last(f => f.Name == button.Name);
+                    Assert.True(page.Visible);
+                    Assert.False(page.IsDirty);
+                    page.Close();
+                    CommandStation.Delay(50);
+                    Assert.False(page.Visible);
+                    Assert.False(page.IsDisposed);
                 }
             });
         }
@@ -36,26 +34,24 @@ namespace DR5000.Tests
         {
             Run(() =>
             {
-                {
-                    var page = Open<DCC_Props>();
-                    var current = Field<NumericUpDown>(page, "MaxTrackCurrent");
-                    Assert.True(WaitFor(() => current.Value == CommandStation.Instance.dcc.MaxTrackCurrent));
-                    current.Value = current.Value == 1500 ? 1600 : 1500;
-                    Assert.True(page.IsDirty);
+                var page = Open<DCC_Props>();
+                var current = Field<NumericUpDown>(page, "MaxTrackCurrent");
+                Assert.True(WaitFor(() => current.Value == CommandStation.Instance.dcc.MaxTrackCurrent));
+                current.Value = current.Value == 1500 ? 1600 : 1500;
+                Assert.True(page.IsDirty);
 
-                    int mark = Log.Count;
-                    Field<Button>(page, "Apply_Button").PerformClick();
-                    Assert.False(page.IsDirty);
-                    Assert.Equal(4, Sent(mark).Count(l => l.StartsWith("DR.C:DCC ")));
-                    Assert.True(WaitFor(() => Ask("DR.Q:C:DCC").Contains(" MC " + current.Value + " ")));
+                int mark = Log.Count;
+                Field<Button>(page, "Apply_Button").PerformClick();
+                Assert.False(page.IsDirty);
+                Assert.Equal(4, Sent(mark).Count(l => l.StartsWith("DR.C:DCC ")));
+                Assert.True(WaitFor(() => Ask("DR.Q:C:DCC").Contains(" MC " + current.Value + " ")));
 
-                    mark = Log.Count;
-                    current.Value = 2000;
-                    Field<Button>(page, "Cancel_Button").PerformClick();
-                    Assert.Equal(new[] { "DR.Q:C:DCC" }, Sent(mark));
-                    Assert.False(page.Visible);
-                    Assert.False(page.IsDirty);
-                }
+                mark = Log.Count;
+                current.Value = 2000;
+                Field<Button>(page, "Cancel_Button").PerformClick();
+                Assert.Equal(new[] { "DR.Q:C:DCC" }, Sent(mark));
+                Assert.False(page.Visible);
+                Assert.False(page.IsDirty);
             });
         }
 
@@ -64,26 +60,24 @@ namespace DR5000.Tests
         {
             Run(() =>
             {
-                {
-                    var page = Open<RS_BUS_Props>();
-                    Assert.False(page.IsDirty);
+                var page = Open<RS_BUS_Props>();
+                Assert.False(page.IsDirty);
 
-                    // A value the station reports comes in through the binding.
-                    Station.Play("DR.C:RS RD 30");
-                    Station.Play("DR.C:RS CB 8");
-                    Assert.True(WaitFor(() => Field<NumericUpDown>(page, "RSBUS_FirstContact").Value == 8));
-                    Assert.False(page.IsDirty);
+                // A value the station reports comes in through the binding.
+                Station.Play("DR.C:RS RD 30");
+                Station.Play("DR.C:RS CB 8");
+                Assert.True(WaitFor(() => Field<NumericUpDown>(page, "RSBUS_FirstContact").Value == 8));
+                Assert.False(page.IsDirty);
 
-                    // The wizard's controls are tagged NotDirty.
-                    Field<ComboBox>(page, "moduleType").SelectedIndex = 1;
-                    Assert.False(page.IsDirty);
+                // The wizard's controls are tagged NotDirty.
+                Field<ComboBox>(page, "moduleType").SelectedIndex = 1;
+                Assert.False(page.IsDirty);
 
-                    Field<CheckBox>(page, "LDTTiming").Checked ^= true;
-                    Assert.True(page.IsDirty);
-                    Assert.Equal(Field<CheckBox>(page, "LDTTiming").Checked, CommandStation.Instance.rsbus.RS_Timing);
-                    Station.Play("DR.C:RS CB 0");
-                    Field<System.Windows.Forms.Button>(page, "Cancel_Button").PerformClick();
-                }
+                Field<CheckBox>(page, "LDTTiming").Checked ^= true;
+                Assert.True(page.IsDirty);
+                Assert.Equal(Field<CheckBox>(page, "LDTTiming").Checked, CommandStation.Instance.rsbus.RS_Timing);
+                Station.Play("DR.C:RS CB 0");
+                Field<System.Windows.Forms.Button>(page, "Cancel_Button").PerformClick();
             });
         }
         [Fact]
