@@ -23,6 +23,7 @@ namespace DR5000
 
             CMDBindingSource.Add(CommandStation.Instance.cmd);
             CommandStation.Instance.AddressStepRead += Instance_AddressStepRead;
+            AddressStepGrid.RowEnter += AddressStepGrid_RowEnter;
 
             // The timer is enabled with a 1000 ms interval, and its first tick ends discovery.
             // That gives each search about one second.
@@ -157,6 +158,17 @@ namespace DR5000
                 HoldNewRow();
                 BeginInvoke((Action)ShowNewRow);
             }
+        }
+
+        /// <summary>
+        /// When Mono's grid starts adding an item in its new row, it drops that row for one that shows
+        /// the item. If the dropped row is still the current one, the grid ends that add and starts a
+        /// second. So the new row is entered from the row above it, or from no row in an empty grid.
+        /// </summary>
+        private void AddressStepGrid_RowEnter(object sender, DataGridViewCellEventArgs e)
+        {
+            if (monoAdding != null && e.RowIndex == AddressStepGrid.NewRowIndex && !(bool)monoAdding.GetValue(AddressStepGrid))
+                AddressStepGrid.CurrentCell = e.RowIndex > 0 ? AddressStepGrid[e.ColumnIndex, e.RowIndex - 1] : null;
         }
 
         /// <summary>

@@ -97,6 +97,10 @@ namespace DR5000.Tests
                 CommandStation.Delay(100);
                 Assert.Equal(1, grid.CurrentCell.ColumnIndex);
                 ((ComboBox)grid.EditingControl).SelectedIndex = 1;
+                grid.CurrentCell = grid[0, grid.NewRowIndex];
+                grid.EditingControl.Text = "55";
+                Call(grid, "ProcessDialogKey", Keys.Enter);
+                CommandStation.Delay(100);
                 grid.CurrentCell = grid[0, 0];
 
                 int mark = Log.Count;
