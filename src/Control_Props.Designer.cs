@@ -17,6 +17,8 @@ namespace DR5000
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+                CommandStation.Instance.AddressStepRead -= Instance_AddressStepRead;
             if (disposing && (components != null))
             {
                 components.Dispose();

@@ -136,6 +136,8 @@ namespace DR5000 {
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+                CommandStation.Instance.DCCChanged -= Instance_DCCChanged;
             if (disposing && (components != null))
             {
                 components.Dispose();

@@ -5,7 +5,7 @@ namespace DR5000
 {
     /// <summary>
     /// The main window: one button for each page. Each page is created once and only hidden when
-    /// closed, because the pages stay subscribed to the station's events.
+    /// closed, so that it keeps following the station's events.
     /// </summary>
     public class MainForm : Form
     {

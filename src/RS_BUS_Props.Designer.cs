@@ -14,6 +14,14 @@ namespace DR5000
 		/// <param name="disposing">True, wenn verwaltete Ressourcen gelöscht werden sollen; andernfalls False.</param>
 		protected override void Dispose(bool disposing)
 		{
+			if (disposing)
+			{
+				CommandStation.Instance.FeedbackChanged -= Instance_FeedbackChanged;
+				CommandStation.Instance.rsbus.PropertyChanged -= rsbus_PropertyChanged;
+				CommandStation.Instance.ext88.PropertyChanged -= rsbus_PropertyChanged;
+				CommandStation.Instance.xnet.PropertyChanged -= rsbus_PropertyChanged;
+				CommandStation.Instance.rsbus.PropertyChanged -= rsbus_PropertyChanged;
+			}
 			if (disposing && (components != null))
 			{
 				components.Dispose();

@@ -123,6 +123,8 @@ namespace DR5000
 		/// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
 		protected override void Dispose(bool disposing)
 		{
+			if (disposing)
+				CommandStation.Instance.TurnoutChanged -= Instance_TurnoutChanged;
 			if (disposing && (components != null))
 			{
 				components.Dispose();

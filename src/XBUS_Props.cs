@@ -549,6 +549,13 @@ namespace DR5000
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                CommandStation.Instance.FeedbackChanged -= Instance_FeedbackChanged;
+                CommandStation.Instance.ext88.PropertyChanged -= Xnet_PropertyChanged;
+                CommandStation.Instance.xnet.PropertyChanged -= Xnet_PropertyChanged;
+                CommandStation.Instance.rsbus.PropertyChanged -= Xnet_PropertyChanged;
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();

@@ -49,11 +49,16 @@ namespace DR5000.Tests
                 Field<Button>(page, "Apply_Button").PerformClick();
                 Assert.True(WaitFor(() => Ask("DR.Q:C:RS").StartsWith("DR.C:RS CB 16 ") && Ask("DR.Q:C:RS").Contains(" RD 20 ")), Ask("DR.Q:C:RS"));
 
-                // The monitor shows contact 19 as module 1's fourth; a state of 0 shows checked.
+                // The monitor shows contact 19 as module 1's fourth; a state of 0 shows checked. A
+                // page that is gone does not take the report.
                 Field<TabControl>(page, "tabControl").SelectedIndex = 1;
+                Gone<RS_BUS_Props>();
+                int mark = Log.Count;
                 Station.Play("DR.F:19 0 RS 1 +");
+                Assert.True(WaitFor(() => Log.Skip(mark).Contains("<- [Network] DR.F:19 0 RS 1 +")));
                 var cell = Field<DataGridView>(page, "RSBUS_ContactsGrid").Rows[0].Cells[3];
                 Assert.True(WaitFor(() => Equals(cell.Value, true)));
+                Assert.DoesNotContain(Log.Skip(mark), l => l.StartsWith("!! "));
 
                 // The wizard programs a Lenz module at the free address 3 as turnout 2.
                 Assert.Equal(new[] { "DR.T:2 |*", "DR.T:2 ||" }, RunWizard(page, (int)CommandStation.ModType_t.LENZ, 3, 3));
@@ -73,9 +78,14 @@ namespace DR5000.Tests
                 Field<Button>(page, "Apply_Button").PerformClick();
                 Assert.True(WaitFor(() => Ask("DR.Q:C:XN").Contains(" SC 75 ")));
 
+                // A page that is gone does not take the R-bus report.
+                Gone<XBUS_Props>();
+                int mark = Log.Count;
                 Station.Play("DR.F:1025 1 FB 1 +");
+                Assert.True(WaitFor(() => Log.Skip(mark).Contains("<- [Network] DR.F:1025 1 FB 1 +")));
                 var cell = Field<DataGridView>(page, "R_BusContactsGrid").Rows[0].Cells[1];
                 Assert.True(WaitFor(() => cell.Value != null && Equals(cell.Value, CommandStation.Instance.xnet.R_BusContacts[0].Bit1)));
+                Assert.DoesNotContain(Log.Skip(mark), l => l.StartsWith("!! "));
 
                 // The wizard gives a 10787 its address before it is connected.
                 Assert.Equal(new[] { "DR.C:XN FP 12" }, RunWizard(page, 1, 12, 2));
@@ -83,6 +93,16 @@ namespace DR5000.Tests
                 Station.Play("DR.C:XN SC 50");
                 Field<Button>(page, "Cancel_Button").PerformClick();
             });
+        }
+
+        /// <summary>
+        /// Shows a new page of that kind and closes it for good.
+        /// </summary>
+        private static void Gone<T>() where T : PropertyForm, new()
+        {
+            var gone = new T();
+            gone.Show();
+            gone.Dispose();
         }
 
         /// <summary>

@@ -52,6 +52,15 @@ namespace DR5000.Tests
                 Assert.Equal(new[] { "DR.Q:C:DCC" }, Sent(mark));
                 Assert.False(page.Visible);
                 Assert.False(page.IsDirty);
+
+                // A page that is gone no longer follows the station's DCC settings.
+                var gone = new DCC_Props();
+                gone.Dispose();
+                bool railCom = CommandStation.Instance.dcc.RailComCutout;
+                Station.Play("DR.C:DCC RC " + (railCom ? 0 : 1));
+                Assert.True(WaitFor(() => CommandStation.Instance.dcc.RailComCutout != railCom));
+                Assert.Equal(railCom, Field<CheckBox>(gone, "RailComCutout").Checked);
+                Station.Play("DR.C:DCC RC " + (railCom ? 1 : 0));
             });
         }
 

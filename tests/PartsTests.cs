@@ -49,6 +49,12 @@ namespace DR5000.Tests
                 Assert.True(WaitFor(() => board.Turnouts[1].State == ThrownClosed.Closed));
                 board.Close();
                 Assert.DoesNotContain(board, Control_Props.switchboards);
+
+                // A closed switchboard's turnouts no longer follow the reports.
+                mark = Log.Count;
+                Station.Play("DR.T: 11 /*");
+                Assert.True(WaitFor(() => Log.Skip(mark).Contains("<- [Network] DR.T: 11 /*")));
+                Assert.Equal(ThrownClosed.Closed, board.Turnouts[1].State);
             });
         }
 
