@@ -78,8 +78,9 @@ namespace DR5000
         protected override void ApplyForm()
         {
             base.ApplyForm();
-            // Restart ends the process, so the new language must be written first.
-            if (!System.Globalization.CultureInfo.CurrentUICulture.Name.StartsWith((Language.SelectedItem as System.Globalization.CultureInfo).Name))
+            // Restart ends the process, so the new language must be written first. A UI language
+            // that is not offered selects none, and then the language stays as it is.
+            if (Language.SelectedItem != null && !System.Globalization.CultureInfo.CurrentUICulture.Name.StartsWith((Language.SelectedItem as System.Globalization.CultureInfo).Name))
             {
                 Program.DR5000Key.SetValue("Language", (Language.SelectedItem as System.Globalization.CultureInfo).Name);
                 System.Windows.Forms.Application.Restart();

@@ -77,6 +77,20 @@ namespace DR5000.Tests
                     Program.SetLanguage();
                     Assert.Equal(culture == "fr-FR" ? "en" : culture, Thread.CurrentThread.CurrentUICulture.Name);
                 }
+
+                // A stored language that is not offered selects none, and Apply keeps it.
+                Program.DR5000Key.SetValue("Language", "fr");
+                Program.SetLanguage();
+                using (var other = new Control_Props())
+                {
+                    other.Show();
+                    Field<CheckBox>(other, "PowerOnAtStart").Checked ^= true;
+                    mark = Log.Count;
+                    Field<Button>(other, "Apply_Button").PerformClick();
+                    Assert.StartsWith("DR.C:CMD SR ", Sent(mark).First());
+                    Assert.Equal("fr", Program.DR5000Key.GetValue("Language"));
+                }
+                Program.DR5000Key.DeleteValue("Language");
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("en");
             });
         }
