@@ -221,8 +221,8 @@ namespace DR5000
                 int address = 0;
                 int.TryParse(Convert.ToString(e.FormattedValue), out address);
                 // Empty text is let through so a new row can be left. Text that does not parse
-                // leaves address at 0 and is rejected, as is anything above 9999.
-                if(!String.IsNullOrEmpty(Convert.ToString(e.FormattedValue)) && (address == 0 || address > 9999))
+                // leaves address at 0 and is rejected, as is anything below 1 or above 9999.
+                if(!String.IsNullOrEmpty(Convert.ToString(e.FormattedValue)) && (address <= 0 || address > 9999))
                 {
                     AddressStepGrid.Rows[e.RowIndex].ErrorText = DR5000_Properties.Resources.VALID_DCC_ADDRESS;
                     e.Cancel = true;

@@ -43,10 +43,12 @@ namespace DR5000
 			get { return _value; }
 			set
 			{
-				// The event is raised only when the requested value differs from the stored one.
+				// The value is kept within 0 to 127, and the event is raised only when that differs
+				// from the stored one.
+				value = ((value > 127) ? 127 : ((value < 0) ? 0 : value));
 				if (_value != value)
 				{
-					_value = ((value > 127) ? 127 : ((value < 0) ? 0 : value));
+					_value = value;
 
 					// Maps speed onto the panel's width range; with widths 8 to 280, speed 64
 					// gives 272 * 64 / 127 + 8 = 145 pixels.
