@@ -225,9 +225,10 @@ namespace DR5000
 
         /// <summary>
         /// Each feedback contact that xnet owns is placed into the grid. Rows follow the order of
-        /// R_BusContacts, not Mod, so gaps in module numbers leave no empty rows. Example: first
-        /// contact 0, feedback 21, modules with Mod 0 and Mod 2. Then fc is 20, Mod 0 is skipped
-        /// (cpos 8), Mod 2 covers 16..23, and cpos becomes 8 + 4 = 12, which is row 1, column 4.
+        /// R_BusContacts, not Mod, so gaps in module numbers leave no empty rows. Feedback counts
+        /// from the first contact itself, as QueryFeedback asks for it. Example: first contact 0,
+        /// feedback 21, modules with Mod 0 and Mod 2. Then fc is 21, Mod 0 is skipped (cpos 8),
+        /// Mod 2 covers 16..23, and cpos becomes 8 + 5 = 13, which is row 1, column 5.
         /// </summary>
         private void Instance_FeedbackChanged(string sender, int feedback, OnOff state, ContactSet.BUS_t bus, int address, char polarity)
         {
