@@ -70,12 +70,12 @@ namespace DR5000
 			this.Cursor = Cursors.SizeWE;
 			// Maps the pointer position back to speed; X = 144 gives (136 / 272) * 127 = 63.5,
 			// truncated to 63. Out-of-range results are clamped by Value.
-			this.Value = ((int)((float)((e.X - Speed_Panel.MinimumSize.Width) / (float)(Speed_Panel.MaximumSize.Width - Speed_Panel.MinimumSize.Width) * 127)));
+			this.Value = (int)((e.X - Speed_Panel.MinimumSize.Width) / (float)(Speed_Panel.MaximumSize.Width - Speed_Panel.MinimumSize.Width) * 127);
 		}
 
 		private void AnyMouseMove(System.Object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			if (_captured) this.Value = ((int)((float)((e.X - Speed_Panel.MinimumSize.Width) / (float)(Speed_Panel.MaximumSize.Width - Speed_Panel.MinimumSize.Width) * 127)));
+			if (_captured) this.Value = (int)((e.X - Speed_Panel.MinimumSize.Width) / (float)(Speed_Panel.MaximumSize.Width - Speed_Panel.MinimumSize.Width) * 127);
 		}
 
 		private void AnyMouseUp(System.Object sender, System.Windows.Forms.MouseEventArgs e)
@@ -83,7 +83,7 @@ namespace DR5000
 			this.Capture = false;
 			_captured = false;
 			this.Cursor = Cursors.Hand;
-			this.Value = ((int)((float)((e.X - Speed_Panel.MinimumSize.Width) / (float)(Speed_Panel.MaximumSize.Width - Speed_Panel.MinimumSize.Width) * 127)));
+			this.Value = (int)((e.X - Speed_Panel.MinimumSize.Width) / (float)(Speed_Panel.MaximumSize.Width - Speed_Panel.MinimumSize.Width) * 127);
 		}
 	}
 }
