@@ -36,7 +36,7 @@ namespace DR5000
 			" RO " + (CommandStation.Instance.rsbus.RS_ReportAfterPowerOn ? '1' : '0') +
 			" RD " + (CommandStation.Instance.rsbus.RS_ReportDelay / 10) +
 			" EN " + (CommandStation.Instance.rsbus.RS_Enabled ? '1' : '0') +
-			" TI " + (CommandStation.Instance.rsbus.RS_Timing ? '1' : '0'), "[DEM]"); ;
+			" TI " + (CommandStation.Instance.rsbus.RS_Timing ? '1' : '0'), "[DEM]");
 		}
 
 		public override void LoadFromDR5000()
@@ -104,16 +104,16 @@ namespace DR5000
 				idx += contact % 8;
 				rsfb = CommandStation.Instance.rsbus.RS_Contacts[idx / 8];
 
-				// A state of 0 shows as checked and any other state clears the bit. The assignment
+				// A state of Off shows as checked and On clears the bit. The assignment
 				// updates the bound ContactSet and the cell in one step.
-				if (idx % 8 == 0) this.RSBUS_ContactsGrid.Rows[idx / 8].Cells[0].Value = (rsfb.Bit0 = (state != 0 ? false : true));
-				if (idx % 8 == 1) this.RSBUS_ContactsGrid.Rows[idx / 8].Cells[1].Value = (rsfb.Bit1 = (state != 0 ? false : true));
-				if (idx % 8 == 2) this.RSBUS_ContactsGrid.Rows[idx / 8].Cells[2].Value = (rsfb.Bit2 = (state != 0 ? false : true));
-				if (idx % 8 == 3) this.RSBUS_ContactsGrid.Rows[idx / 8].Cells[3].Value = (rsfb.Bit3 = (state != 0 ? false : true));
-				if (idx % 8 == 4) this.RSBUS_ContactsGrid.Rows[idx / 8].Cells[4].Value = (rsfb.Bit4 = (state != 0 ? false : true));
-				if (idx % 8 == 5) this.RSBUS_ContactsGrid.Rows[idx / 8].Cells[5].Value = (rsfb.Bit5 = (state != 0 ? false : true));
-				if (idx % 8 == 6) this.RSBUS_ContactsGrid.Rows[idx / 8].Cells[6].Value = (rsfb.Bit6 = (state != 0 ? false : true));
-				if (idx % 8 == 7) this.RSBUS_ContactsGrid.Rows[idx / 8].Cells[7].Value = (rsfb.Bit7 = (state != 0 ? false : true));
+				if (idx % 8 == 0) this.RSBUS_ContactsGrid.Rows[idx / 8].Cells[0].Value = (rsfb.Bit0 = (state != OnOff.Off ? false : true));
+				if (idx % 8 == 1) this.RSBUS_ContactsGrid.Rows[idx / 8].Cells[1].Value = (rsfb.Bit1 = (state != OnOff.Off ? false : true));
+				if (idx % 8 == 2) this.RSBUS_ContactsGrid.Rows[idx / 8].Cells[2].Value = (rsfb.Bit2 = (state != OnOff.Off ? false : true));
+				if (idx % 8 == 3) this.RSBUS_ContactsGrid.Rows[idx / 8].Cells[3].Value = (rsfb.Bit3 = (state != OnOff.Off ? false : true));
+				if (idx % 8 == 4) this.RSBUS_ContactsGrid.Rows[idx / 8].Cells[4].Value = (rsfb.Bit4 = (state != OnOff.Off ? false : true));
+				if (idx % 8 == 5) this.RSBUS_ContactsGrid.Rows[idx / 8].Cells[5].Value = (rsfb.Bit5 = (state != OnOff.Off ? false : true));
+				if (idx % 8 == 6) this.RSBUS_ContactsGrid.Rows[idx / 8].Cells[6].Value = (rsfb.Bit6 = (state != OnOff.Off ? false : true));
+				if (idx % 8 == 7) this.RSBUS_ContactsGrid.Rows[idx / 8].Cells[7].Value = (rsfb.Bit7 = (state != OnOff.Off ? false : true));
 				// Bit_cell is not selected after setting the value, so select it in a ugly way ...
 				this.RSBUS_ContactsGrid.Rows[idx / 8].Cells[idx % 8].Selected = true;
 				this.RSBUS_ContactsGrid.Rows[idx / 8].Cells[idx % 8].Selected = false;
@@ -142,7 +142,7 @@ namespace DR5000
 						// The cell tooltip shows the contact without FirstContact, then module.bit
 						// as 8-contact and as 16-contact numbering. An odd Mod uses bits 9 to 16,
 						// so Mod 5, bit index 2 reads "43: module 6.3/3.11".
-						row.Cells[i].ToolTipText = (rsmodule + i + 1).ToString() + ": module " + (rsmodule / 8 + 1).ToString() + "." + (i + 1).ToString() + "/" + (rsmodule / 16 + 1).ToString() + "." + ((rsmodule / 8 & 1) == 0 ? (i + 1): (i + 0x0009)).ToString();
+						row.Cells[i].ToolTipText = (rsmodule + i + 1).ToString() + ": module " + (rsmodule / 8 + 1).ToString() + "." + (i + 1).ToString() + "/" + (rsmodule / 16 + 1).ToString() + "." + ((rsmodule / 8 & 1) == 0 ? (i + 1): (i + 9)).ToString();
 					}
 				}
 			}
