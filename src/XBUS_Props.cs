@@ -213,7 +213,7 @@ namespace DR5000
         }
 
         /// <summary>
-        /// regular method called when width dialog is cancelled
+        /// regular method called when the dialog is cancelled
         /// </summary>
         protected override void CancelForm()
         {
