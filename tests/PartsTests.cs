@@ -12,9 +12,9 @@ namespace DR5000.Tests
         {
             Run(() =>
             {
-                var drive = new Drive_Props();
-                Control_Props.drivers.Add(drive);
-                drive.Show();
+                var page = Open<Control_Props>();
+                Call(page, "DoDriveButton_Click", null, null);
+                var drive = Control_Props.drivers.Last();
                 var panel = Field<Drive_Panel>(drive, "drive_Panel");
                 panel.locoAddress.Value = 42;
                 Assert.Equal("42", Program.DR5000Key.GetValue("Drive/Address"));
@@ -25,6 +25,7 @@ namespace DR5000.Tests
                 drive.Close();
                 Assert.Equal(new[] { "DR.L: 42 64 F", "DR.L: 42 0 F" }, Sent(mark));
                 Assert.DoesNotContain(drive, Control_Props.drivers);
+                Field<Button>(page, "Cancel_Button").PerformClick();
             });
         }
 
@@ -33,9 +34,9 @@ namespace DR5000.Tests
         {
             Run(() =>
             {
-                var board = new Switchboard_Props();
-                Control_Props.switchboards.Add(board);
-                board.Show();
+                var page = Open<Control_Props>();
+                Call(page, "DoSwitchButton_Click", null, null);
+                var board = Control_Props.switchboards.Last();
                 Field<NumericUpDown>(board, "firstTurnout").Value = 11;
                 Assert.Equal(17m, board.Turnouts[7].Turnout);
 
@@ -55,6 +56,7 @@ namespace DR5000.Tests
                 Station.Play("DR.T: 11 /*");
                 Assert.True(WaitFor(() => Log.Skip(mark).Contains("<- [Network] DR.T: 11 /*")));
                 Assert.Equal(ThrownClosed.Closed, board.Turnouts[1].State);
+                Field<Button>(page, "Cancel_Button").PerformClick();
             });
         }
 
