@@ -53,9 +53,7 @@ namespace DR5000.Tests
                 // page that is gone does not take the report.
                 Field<TabControl>(page, "tabControl").SelectedIndex = 1;
                 Gone<RS_BUS_Props>();
-                int mark = Log.Count;
-                Station.Play("DR.F:19 0 RS 1 +");
-                Assert.True(WaitFor(() => Log.Skip(mark).Contains("<- [Network] DR.F:19 0 RS 1 +")));
+                int mark = Play("DR.F:19 0 RS 1 +");
                 var cell = Field<DataGridView>(page, "RSBUS_ContactsGrid").Rows[0].Cells[3];
                 Assert.True(WaitFor(() => Equals(cell.Value, true)));
                 Assert.DoesNotContain(Log.Skip(mark), l => l.StartsWith("!! "));
@@ -80,9 +78,7 @@ namespace DR5000.Tests
 
                 // A page that is gone does not take the R-bus report.
                 Gone<XBUS_Props>();
-                int mark = Log.Count;
-                Station.Play("DR.F:1025 1 FB 1 +");
-                Assert.True(WaitFor(() => Log.Skip(mark).Contains("<- [Network] DR.F:1025 1 FB 1 +")));
+                int mark = Play("DR.F:1025 1 FB 1 +");
                 var cell = Field<DataGridView>(page, "R_BusContactsGrid").Rows[0].Cells[1];
                 Assert.True(WaitFor(() => cell.Value != null && Equals(cell.Value, CommandStation.Instance.xnet.R_BusContacts[0].Bit1)));
                 Assert.DoesNotContain(Log.Skip(mark), l => l.StartsWith("!! "));

@@ -52,9 +52,7 @@ namespace DR5000.Tests
                 Assert.DoesNotContain(board, Control_Props.switchboards);
 
                 // A closed switchboard's turnouts no longer follow the reports.
-                mark = Log.Count;
-                Station.Play("DR.T: 11 /*");
-                Assert.True(WaitFor(() => Log.Skip(mark).Contains("<- [Network] DR.T: 11 /*")));
+                Play("DR.T: 11 /*");
                 Assert.Equal(ThrownClosed.Closed, board.Turnouts[1].State);
                 Field<Button>(page, "Cancel_Button").PerformClick();
             });
