@@ -13,12 +13,15 @@ namespace DR5000
         private const string Filter = "DR5000 settings (*.dr5000)|*.dr5000|All files (*.*)|*.*";
 
         /// <summary>
-        /// Writes the station's settings lines, one a line. With ask a dialog chooses the file;
-        /// false when it is cancelled or the file cannot be written.
+        /// Asks the station for its settings again and lets the answers come in, then writes its
+        /// settings lines, one a line. With ask a dialog chooses the file; false when it is
+        /// cancelled or the file cannot be written.
         /// </summary>
         public bool ExportSettings(bool ask, string file)
         {
             if (ask && (file = Choose(new SaveFileDialog { Filter = Filter })) == null) return false;
+            CommandStation.Instance.QuerySettings();
+            CommandStation.Delay(300);
             try
             {
                 File.WriteAllLines(file, CommandStation.Instance.ReportedSettings.Values);

@@ -144,9 +144,10 @@ namespace DR5000.Tests
             Run(() =>
             {
                 string file = Path.GetTempFileName();
-                Station.Handle("DR.C:S88 CB 40 CC 16");
+                Station.Handle("DR.C:S88 CB 40 CC 8");
                 Instance.QuerySettings();
                 Assert.True(WaitFor(() => Instance.ext88.S88FirstContact == 40));
+                Instance.WriteCOMPort("DR.C:S88 CB 40 CC 16", "[DEM]");
                 Assert.True(Instance.DR5000.ExportSettings(false, file));
                 Assert.Contains("DR.C:S88 CB 40 CC 16", File.ReadAllLines(file));
 
