@@ -17,8 +17,9 @@ namespace DR5000
         /// </summary>
         public int StartupDelay { get { return startupDelay; } set { Set(ref startupDelay, value); } }
         /// <summary>
-        /// The addresses with their own speed steps, in address order. It raises no list events:
-        /// AddressStepRead tells the page to show it again.
+        /// The addresses with their own speed steps: the station's in address order, those the
+        /// user adds at the end. It raises no list events: AddressStepRead tells the page to show
+        /// it again.
         /// </summary>
         public List<AddressStep> AddressSteps { get; } = new List<AddressStep>();
         public List<int> SavedSlots { get; } = new List<int>();
@@ -26,16 +27,20 @@ namespace DR5000
         public static readonly string[] StepTexts = { "Auto steps", "14 steps", "28 steps", "128 steps" };
 
         /// <summary>
-        /// Adds or updates the steps of an address, keeping the list in address order.
+        /// Updates the steps of an address wherever its row stands, or inserts a new address in
+        /// address order.
         /// </summary>
         public void SetAddressSteps(int address, int steps)
         {
+            var row = AddressSteps.Find(a => a.Address == address);
+            if (row != null)
+            {
+                row.Steps = StepTexts[steps];
+                return;
+            }
             int i = 0;
             while (i < AddressSteps.Count && AddressSteps[i].Address < address) i++;
-            if (i < AddressSteps.Count && AddressSteps[i].Address == address)
-                AddressSteps[i].Steps = StepTexts[steps];
-            else
-                AddressSteps.Insert(i, new AddressStep { Address = address, Steps = StepTexts[steps] });
+            AddressSteps.Insert(i, new AddressStep { Address = address, Steps = StepTexts[steps] });
         }
     }
 

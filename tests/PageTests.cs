@@ -117,6 +117,11 @@ namespace DR5000.Tests
                 var rows = grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => "DR.C:CMD AS " + r.Cells[0].Value + "=" + System.Array.IndexOf(CMD.StepTexts, r.Cells[1].Value));
                 Assert.Equal(rows, Sent(mark).Where(l => l.StartsWith("DR.C:CMD AS ")));
                 Assert.True(WaitFor(() => Ask("DR.Q:C:CMD").Contains("DR.C:CMD AS 77=1")));
+                mark = Log.Count;
+                CommandStation.Instance.QuerySettings();
+                Assert.True(WaitFor(() => Log.Skip(mark).Any(l => l.StartsWith("<- [Network] DR.C:XN"))));
+                var shown = grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[0].Value).ToList();
+                Assert.Equal(shown.Distinct(), shown);
 
                 Station.Handle("DR.C:CMD AS 5=3");
                 Field<Button>(page, "Cancel_Button").PerformClick();
