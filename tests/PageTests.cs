@@ -119,7 +119,7 @@ namespace DR5000.Tests
                 Assert.True(WaitFor(() => Ask("DR.Q:C:CMD").Contains("DR.C:CMD AS 77=1")));
                 mark = Log.Count;
                 CommandStation.Instance.QuerySettings();
-                Assert.True(WaitFor(() => Log.Skip(mark).Any(l => l.StartsWith("<- [Network] DR.C:XN"))));
+                Assert.True(WaitFor(() => Log.Skip(mark).Any(l => l.StartsWith("<- [Network] DR.C:XN "))));
                 var shown = grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[0].Value).ToList();
                 Assert.Equal(shown.Distinct(), shown);
 
